@@ -1,0 +1,80 @@
+using System;
+using UnityEngine;
+
+public class GangsterAnimNew : MonoBehaviour
+{
+	private string preAimName;
+
+	private bool bReload;
+
+	private bool bTest;
+
+	private AnimationState shoot;
+
+	public GangsterAnimNew()
+	{
+	}
+
+	private void Start()
+	{
+		base.animation.Stop();
+		base.animation.wrapMode = WrapMode.Loop;
+	}
+
+	private void Update()
+	{
+		// Runs before the game-over check, so ReloadComplete still fires after the game ends. Only
+		// a clip named "stand_reload" ends this wait.
+		if (this.bReload && !base.animation.IsPlaying("stand_reload"))
+		{
+			base.SendMessage("ReloadComplete");
+			this.bReload = false;
+		}
+		if (Player.bGameOver)
+		{
+			base.animation.Stop();
+			return;
+		}
+		// Replays the last looping animation whenever playback has stopped. The flag clears once
+		// anything is playing again.
+		if (this.bTest)
+		{
+			if (!base.animation.isPlaying)
+			{
+				base.animation.CrossFade(this.preAimName);
+			}
+			else
+			{
+				this.bTest = false;
+			}
+		}
+	}
+
+	public void playAnimByName(string animName)
+	{
+		this.preAimName = animName;
+		if (animName.StartsWith("die") || animName.Contains("reload"))
+		{
+			if (animName.Contains("reload"))
+			{
+				base.animation[animName].wrapMode = WrapMode.Once;
+				base.animation.CrossFade(animName);
+				this.bReload = true;
+			}
+			else
+			{
+				base.animation[animName].wrapMode = WrapMode.Once;
+				base.animation.CrossFade(animName);
+			}
+			this.bTest = false;
+		}
+		else
+		{
+			// This sets the component default only, so per-clip modes set earlier for die or
+			// reload clips stay.
+			base.animation.wrapMode = WrapMode.Loop;
+			base.animation.Play(animName);
+			this.bTest = true;
+		}
+	}
+}
