@@ -1,0 +1,4 @@
+public class Player
+{
+	public static bool bGameOver;
+}
