@@ -7,6 +7,8 @@ public class GangsterAnimNew : MonoBehaviour
 
 	private bool bReload;
 
+	private string reloadName;
+
 	private bool bTest;
 
 	private AnimationState shoot;
@@ -23,9 +25,8 @@ public class GangsterAnimNew : MonoBehaviour
 
 	private void Update()
 	{
-		// Runs before the game-over check, so ReloadComplete still fires after the game ends. Only
-		// a clip named "stand_reload" ends this wait.
-		if (this.bReload && !base.animation.IsPlaying("stand_reload"))
+		// Runs before the game-over check, so ReloadComplete still fires after the game ends.
+		if (this.bReload && !base.animation.IsPlaying(this.reloadName))
 		{
 			base.SendMessage("ReloadComplete");
 			this.bReload = false;
@@ -60,6 +61,7 @@ public class GangsterAnimNew : MonoBehaviour
 				base.animation[animName].wrapMode = WrapMode.Once;
 				base.animation.CrossFade(animName);
 				this.bReload = true;
+				this.reloadName = animName;
 			}
 			else
 			{

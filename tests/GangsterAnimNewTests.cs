@@ -14,6 +14,9 @@ public class GangsterAnimNewTests
 		Player.bGameOver = true;
 		Program.Main(new[] { "walk" });
 		Player.bGameOver = false;
+		GangsterAnimNew gangster = new GangsterAnimNew();
+		gangster.playAnimByName("crouch_reload");
+		gangster.SendMessage("Update");
 		Assert.AreEqual("walk plays\ndie_1 ended\nReloadComplete has no receiver\nstand_reload ended\nwalk ended\n", output.ToString());
 	}
 }
