@@ -3,13 +3,13 @@ using UnityEngine;
 
 public class GangsterAnimNew : MonoBehaviour
 {
-	private string preAimName;
+	private string preAnimName;
 
 	private bool bReload;
 
 	private string reloadName;
 
-	private bool bTest;
+	private bool bReplay;
 
 	private AnimationState shoot;
 
@@ -38,22 +38,22 @@ public class GangsterAnimNew : MonoBehaviour
 		}
 		// Replays the last looping animation whenever playback has stopped. The flag clears once
 		// anything is playing again.
-		if (this.bTest)
+		if (this.bReplay)
 		{
 			if (!base.animation.isPlaying)
 			{
-				base.animation.CrossFade(this.preAimName);
+				base.animation.CrossFade(this.preAnimName);
 			}
 			else
 			{
-				this.bTest = false;
+				this.bReplay = false;
 			}
 		}
 	}
 
 	public void playAnimByName(string animName)
 	{
-		this.preAimName = animName;
+		this.preAnimName = animName;
 		if (animName.StartsWith("die") || animName.Contains("reload"))
 		{
 			if (animName.Contains("reload"))
@@ -68,7 +68,7 @@ public class GangsterAnimNew : MonoBehaviour
 				base.animation[animName].wrapMode = WrapMode.Once;
 				base.animation.CrossFade(animName);
 			}
-			this.bTest = false;
+			this.bReplay = false;
 		}
 		else
 		{
@@ -76,7 +76,7 @@ public class GangsterAnimNew : MonoBehaviour
 			// reload clips stay.
 			base.animation.wrapMode = WrapMode.Loop;
 			base.animation.Play(animName);
-			this.bTest = true;
+			this.bReplay = true;
 		}
 	}
 }
