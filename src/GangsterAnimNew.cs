@@ -13,10 +13,6 @@ public class GangsterAnimNew : MonoBehaviour
 
 	private AnimationState shoot;
 
-	public GangsterAnimNew()
-	{
-	}
-
 	private void Start()
 	{
 		base.animation.Stop();
